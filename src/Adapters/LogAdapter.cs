@@ -1,0 +1,14 @@
+using Logging;
+
+namespace Adapters
+{
+    public class LogAdapter
+    {
+        private MessageLog log;
+
+        public LogAdapter(MessageLog messageLog)
+        {
+            log = messageLog;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Extras
+{
+    public class Stub
+    {
+        public Stub()
+        {
+        }
+    }
+}
