@@ -18,7 +18,7 @@ namespace Rules
                 EvaluationResult missingReading = new EvaluationResult();
                 missingReading.SetIsValid(false);
                 missingReading.SetLevel(AdviceLevel.Warning);
-                missingReading.SetMessage(StringTableDecoding.DecoderHost.Tables.StringDecoder.DecryptPooledStringLong(2, 12L, 13L, 1492649197));
+                missingReading.SetMessage(Localization.Strings.StringDecoder.DecodeString(2, 12, typeof(AlertEvaluator).Assembly, 1676633787));
                 result = missingReading;
             }
             else
@@ -84,7 +84,7 @@ namespace Rules
                                 EvaluationResult passed = new EvaluationResult();
                                 passed.SetIsValid(true);
                                 passed.SetLevel(AdviceLevel.Information);
-                                passed.SetMessage(StringTableDecoding.DecoderHost.Tables.StringDecoder.DecryptPooledString(5, null, 2003309616, typeof(AlertEvaluator)));
+                                passed.SetMessage(Localization.Strings.StringDecoder.DecodeString(5, 0, typeof(AlertEvaluator).Assembly, 1676633824));
                                 result = passed;
                             }
                         }

@@ -1,0 +1,9 @@
+namespace Rules
+{
+    public enum AdviceLevel
+    {
+        Information,
+        Warning,
+        Error
+    }
+}
