@@ -20,11 +20,15 @@ namespace Tests
             return new AlertEvaluator().Evaluate(new LineItem(), flightData, vitals);
         }
 
-        private static void AssertVerdict(AlertEvaluator.EvaluationResult result, bool isValid, AdviceLevel level)
+        private static void AssertVerdict(AlertEvaluator.EvaluationResult result, bool isValid, AdviceLevel level, string message = null)
         {
             Assert.Equal(isValid, result.GetIsValid());
             Assert.Equal(level, result.GetLevel());
             Assert.False(string.IsNullOrEmpty(result.GetMessage()));
+            if (message != null)
+            {
+                Assert.Equal(message, result.GetMessage());
+            }
         }
 
         [Fact]
@@ -32,14 +36,10 @@ namespace Tests
         {
             AssertVerdict(Evaluate(1, 2, 120, 5, 3), true, AdviceLevel.Information);
             AssertVerdict(Evaluate(0, 2, 120, 5, 3), false, AdviceLevel.Warning);
-            AssertVerdict(Evaluate(1, 0, 120, 5, 3), false, AdviceLevel.Warning);
-            Assert.Equal("RPE is Zero", Evaluate(1, 0, 120, 5, 3).GetMessage());
-            AssertVerdict(Evaluate(1, 2, 150, 5, 3), false, AdviceLevel.Error);
-            Assert.Equal("MAP is greater than 140", Evaluate(1, 2, 150, 5, 3).GetMessage());
-            AssertVerdict(Evaluate(1, 2, 120, 0, 3), false, AdviceLevel.Warning);
-            Assert.Equal("CVP is Zero", Evaluate(1, 2, 120, 0, 3).GetMessage());
-            AssertVerdict(Evaluate(1, 2, 120, 5, -1), false, AdviceLevel.Error);
-            Assert.Equal("Hct is less than 50", Evaluate(1, 2, 120, 5, -1).GetMessage());
+            AssertVerdict(Evaluate(1, 0, 120, 5, 3), false, AdviceLevel.Warning, "RPE is Zero");
+            AssertVerdict(Evaluate(1, 2, 150, 5, 3), false, AdviceLevel.Error, "MAP is greater than 140");
+            AssertVerdict(Evaluate(1, 2, 120, 0, 3), false, AdviceLevel.Warning, "CVP is Zero");
+            AssertVerdict(Evaluate(1, 2, 120, 5, -1), false, AdviceLevel.Error, "Hct is less than 50");
         }
 
         [Fact]
